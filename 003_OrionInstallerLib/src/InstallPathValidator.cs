@@ -80,7 +80,7 @@ namespace OrionInstallerLib
                 // A UNC root such as "\\server\share" is never among the logical drives, so
                 // network paths end up Invalid.
                 return Directory.GetLogicalDrives().Contains(root, StringComparer.OrdinalIgnoreCase) 
-                                    ? InstallPathValidatorResult.Valid 
+                                    ? InstallPathValidatorResult.Ok 
                                     : InstallPathValidatorResult.Invalid;
             }
             catch (Exception ex)

@@ -35,7 +35,9 @@ namespace OrionInstallerLib
             Poller,
             WebOnly,
             HotStandby,
-            NCMServer
+            NCMServer,
+            Install,
+            Upgrade
         }
     }
 }

@@ -13,7 +13,7 @@ namespace OrionInstallerLib
             get
             {
                 //Nothing was previously installed
-                if (PreviousInstallationType == InstallationType.InstallationEnumType.NotInstalled)
+                if (PreviousInstallationType == InstallationType.InstallationEnumType.Unknown)
                     return true;
 
                 // NCM Server special case - it can install over an NCM Server, or over nothing

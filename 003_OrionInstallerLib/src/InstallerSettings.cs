@@ -5,7 +5,6 @@ using System.Linq;
 
 using Microsoft.Deployment.WindowsInstaller;
 
-using OrionInstallerLib.Detection;
 using OrionInstallerLib.Variables;
 
 using ValteMex.Logging;

@@ -1158,47 +1158,5 @@ namespace ValteMex.Orion.Core.Strings {
                 return ResourceManager.GetString("CWLIBCODE_VB1_26", resourceCulture);
             }
         }
-        
-        internal static string CWLIBCODE_VB1_3 {
-            get {
-                return ResourceManager.GetString("CWLIBCODE_VB1_3", resourceCulture);
-            }
-        }
-        
-        internal static string CWLIBCODE_VB1_4 {
-            get {
-                return ResourceManager.GetString("CWLIBCODE_VB1_4", resourceCulture);
-            }
-        }
-        
-        internal static string CWLIBCODE_VB1_5 {
-            get {
-                return ResourceManager.GetString("CWLIBCODE_VB1_5", resourceCulture);
-            }
-        }
-        
-        internal static string CWLIBCODE_VB1_6 {
-            get {
-                return ResourceManager.GetString("CWLIBCODE_VB1_6", resourceCulture);
-            }
-        }
-        
-        internal static string CWLIBCODE_VB1_7 {
-            get {
-                return ResourceManager.GetString("CWLIBCODE_VB1_7", resourceCulture);
-            }
-        }
-        
-        internal static string CWLIBCODE_VB1_8 {
-            get {
-                return ResourceManager.GetString("CWLIBCODE_VB1_8", resourceCulture);
-            }
-        }
-        
-        internal static string CWLIBCODE_VB1_9 {
-            get {
-                return ResourceManager.GetString("CWLIBCODE_VB1_9", resourceCulture);
-            }
-        }
     }
 }

@@ -32,8 +32,8 @@ namespace OrionInstallerLib.Utils
         {
             SafeRegistryHandle subkey;
             var root = new UIntPtr((uint)registryHive);
-            // Any view other than Registry32, Default included, is opened with the 64-bit flag.
-            var wow64 = registryView == RegistryView.Registry32 ? KEY_WOW64_32KEY : KEY_WOW64_64KEY;
+            // Any view other than Key32Bit is opened with the 64-bit flag.
+            var wow64 = registryView == RegistryView.Key32Bit ? KEY_WOW64_32KEY : KEY_WOW64_64KEY;
             // The key is opened with query access only, so values can be read but not written.
             var sam = KEY_QUERY_VALUE | wow64;
             uint options = 0;
