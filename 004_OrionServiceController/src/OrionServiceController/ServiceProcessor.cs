@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Management;
 using System.ServiceProcess;
 using System.Threading;
+using Management;
 
 namespace OrionServiceController
 {
