@@ -5,7 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using OrionInstallerLib;
-using OrionInstallerLib.InstallationType;
+using static OrionInstallerLib.InstallationType;
 using OrionInstallerLib.Variables;
 using ValteMex.Logging;
 using ValteMex.Orion.CompatibilityPreInstaller.Forms;

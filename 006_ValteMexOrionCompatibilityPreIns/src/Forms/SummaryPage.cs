@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using ValteMex.Logging;
 using ValteMex.Orion.CompatibilityPreInstaller.Model;
 using ValteMex.Orion.CompatibilityPreInstaller.Resources;
-using ValteMex.Orion.CompatibilityPreInstaller.WizardFramework;
+using Wizard.UI;
 using ValteMex.Orion.CompatibilityPreInstaller.WorkFlow;
 
 namespace ValteMex.Orion.CompatibilityPreInstaller.Forms

@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using Microsoft.Win32;
 using ValteMex.Logging;
 using ValteMex.Orion.CompatibilityPreInstaller.Help;
+using ValteMex.Orion.ScalablePollerLicenseTool.Help;
 using System.Globalization;
 using System.IO;
 using System.Threading;

@@ -8,7 +8,7 @@ using System.Security.Authentication;
 using System.ServiceModel;
 using System.ServiceModel.Security;
 using System.Text;
-using OrionInstallerLib.InstallationType;
+using static OrionInstallerLib.InstallationType;
 using OrionInstallerLib.PreInstall;
 using ValteMex.InformationService.InformationServiceClient;
 using ValteMex.Logging;

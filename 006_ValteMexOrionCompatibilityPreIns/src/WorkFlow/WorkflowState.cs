@@ -1,0 +1,9 @@
+namespace ValteMex.Orion.CompatibilityPreInstaller.WorkFlow
+{
+	internal enum WorkflowState
+	{
+		NotStarted,
+		Running,
+		Finished
+	}
+}
