@@ -27,7 +27,7 @@ namespace ResponseTimeViewer
         /// bit/s. The thresholds are strict, so that shows as "1000 Kbps". A length of 0 gives an
         /// infinite rate, which falls into the Mbps branch.
         /// </summary>
-        public static string ToAmountPerSec(string amount, string length)
+        public static string ToAmountPerSec(this string amount, string length)
         {
             double sec = Convert.ToDouble(length) / 1000000; //micro sec rate
             double bits = Convert.ToDouble(amount) * 8;
@@ -49,7 +49,7 @@ namespace ResponseTimeViewer
         /// <summary>
         /// For example, 30 events over 15000000 µs is 2 per second, shown as "120".
         /// </summary>
-        public static string ToAmountPerMinute(string amount, string length)
+        public static string ToAmountPerMinute(this string amount, string length)
         {
             double sec = Convert.ToDouble(length) / 1000000; //micro sec rate
             double count = Convert.ToDouble(amount);
