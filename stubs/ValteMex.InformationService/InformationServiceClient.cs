@@ -19,13 +19,13 @@ namespace ValteMex.InformationService.InformationServiceClient
 {
     public static class InformationServiceConnectionProvider
     {
-        private const string MainHostKey = @"Software\ValteMex\Orion\InformationService";
+        private const string MainHostKey = @"ValteMex\Orion\InformationService";
 
         /// <summary>The main host named in HKLM\Software\ValteMex\Orion\InformationService (MainHost), or null.</summary>
         public static string GetMainHostServerName()
         {
             using (var software = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey("Software"))
-            using (var key = software?.OpenSubKey(MainHostKey.Substring("Software\\".Length)))
+            using (var key = software?.OpenSubKey(MainHostKey))
             {
                 return key?.GetValue("MainHost") as string;
             }
