@@ -24,7 +24,6 @@ namespace OrionInstallerLib
         private readonly List<InstallAction> _preInstallActions;
         private readonly List<InstallAction> _postInstallActions;
 
-        private volatile bool _cancelRequested;
         private InstallProgressCounter _msiProgress;
         private double _weightDone;
         private double _weightTotal;
@@ -81,12 +80,6 @@ namespace OrionInstallerLib
             _variablesManager.Add(name, new ConstantVariable { Value = value });
         }
 
-        /// <summary>Asks a running install to stop at the next installer message or installer.</summary>
-        public void Cancel()
-        {
-            _cancelRequested = true;
-        }
-
         /// <summary>
         /// Runs the pre-install actions, then each enabled installer whose conditions allow it, in
         /// manifest order. Returns false at the first failure (FailureMessage) or cancel (IsCanceled).
@@ -95,7 +88,6 @@ namespace OrionInstallerLib
         {
             FailureMessage = null;
             IsCanceled = false;
-            _cancelRequested = false;
 
             foreach (var action in _preInstallActions.OrderBy(x => x.Order))
             {
@@ -112,9 +104,6 @@ namespace OrionInstallerLib
 
             foreach (var installer in installers)
             {
-                if (_cancelRequested)
-                    return Canceled();
-
                 _log.InfoFormat("Installing {0}", installer.Name);
                 _currentWeight = byTicks ? installer.InstallTickCount : 1;
                 InstallerStarted?.Invoke(this, new InstallerInfoEventArgs(installer));
@@ -236,9 +225,6 @@ namespace OrionInstallerLib
 
         private MessageResult OnInstallerMessage(InstallMessage messageType, string message, MessageButtons buttons, MessageIcon icon, MessageDefaultButton defaultButton)
         {
-            if (_cancelRequested)
-                return MessageResult.Cancel;
-
             switch (messageType)
             {
                 case InstallMessage.Progress:

@@ -36,11 +36,16 @@ namespace InstallShieldUninstaller.Tests
 
         private string Product(bool installShield, string result)
         {
+            // Keys are closed (so written) here: the stand-in uninstaller removes them behind Mono's back.
             string productCode = "{" + Guid.NewGuid() + "}";
-            Registry.SetValue(@"HKEY_LOCAL_MACHINE\" + Uninstall + productCode, "UpgradeCode", _upgradeCode);
-            Registry.SetValue(@"HKEY_LOCAL_MACHINE\" + Uninstall + productCode, "DisplayName", "Product");
+            using (var key = Registry.LocalMachine.CreateSubKey(Uninstall + productCode))
+            {
+                key.SetValue("UpgradeCode", _upgradeCode);
+                key.SetValue("DisplayName", "Product");
+            }
             if (installShield)
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\" + Uninstall + "InstallShield_" + productCode, "UninstallString", "\"is/setup.exe\" -result=" + result);
+                using (var key = Registry.LocalMachine.CreateSubKey(Uninstall + "InstallShield_" + productCode))
+                    key.SetValue("UninstallString", "\"is/setup.exe\" -result=" + result);
             return productCode;
         }
 
@@ -77,6 +82,10 @@ namespace InstallShieldUninstaller.Tests
             Assert.Contains("Found Result Code line: ResultCode=0", output);
             Assert.Contains("Restoring SOFTWARE\\Keep", output);
             Assert.Equal(17778, Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Keep\Sub", "Port", null));
+
+            // The uninstaller removed the product's registration: only the other one is left.
+            Assert.Null(Registry.LocalMachine.OpenSubKey(Uninstall + "InstallShield_" + productCode));
+            Assert.Contains("Found 1 installed product(s)", Run(_upgradeCode));
         }
 
         [Fact]

@@ -69,7 +69,10 @@ namespace OrionInstaller.Tests
         {
             var sheet = Start("", "");
             Assert.Equal("EulaPage", Active(sheet).Name);
-            Assert.Contains("End User License Agreement", Find<RichTextBox>(sheet).Text);
+            var licence = Find<RichTextBox>(sheet);
+            Assert.Contains("End User License Agreement", licence.Text);
+            // The page is laid out in its designed size, so its controls stay inside the window.
+            Assert.True(Find<CheckBox>(sheet).Bottom <= Active(sheet).Height && licence.Right <= Active(sheet).Width);
             Assert.False(sheet.nextButton.Enabled);
             Find<CheckBox>(sheet).Checked = true;
             Assert.True(sheet.nextButton.Enabled);
@@ -84,7 +87,9 @@ namespace OrionInstaller.Tests
         public void TheInstallRunsAndFinishSavesTheLocaleAndRunsThePostInstallActions()
         {
             var log = Path.Combine(_media, "log.txt");
-            var sheet = Start("<SupportedLanguages>en-US;de-DE</SupportedLanguages>", "<Installers>" + Exe("tool", "echo installed >> " + log) + "</Installers>" +
+            var package = Scratch.Package(_media, "{" + Guid.NewGuid() + "}", "1.0.0", "{" + Guid.NewGuid() + "}");
+            var sheet = Start("<SupportedLanguages>en-US;de-DE</SupportedLanguages>", "<Installers><Installer Name='package' FileName='" + package + "' InstallerType='WindowsInstaller'/>" +
+                Exe("tool", "echo installed >> " + log) + "</Installers>" +
                 "<PostInstallerActions><Command FileName='/bin/sh' CommandLine='-c \"echo after >> " + log + "\"' Order='1'/>" +
                 "<Command FileName='/bin/sh' CommandLine='-c \"echo before >> " + log + "\"' Order='2' BeforeReboot='true'/></PostInstallerActions>", "-S");
             Assert.DoesNotContain(sheet.Pages, x => x is ExpressInstallPage);
@@ -92,6 +97,8 @@ namespace OrionInstaller.Tests
             Press(sheet, WizardButtons.Next);
             WaitFor(sheet, "FinishedPage");
             Assert.Equal(new[] { "installed" }, File.ReadAllLines(log));
+            // The package's last action is cleared when the next installer starts.
+            Assert.Equal("", Find<Label>(sheet, "actionLabel").Text);
             Assert.Contains("Completed the Tools Setup Wizard", Find<Label>(sheet, "headerLabel").Text);
 
             Find<ComboBox>(sheet, "languageSelection").SelectedItem = "de-DE";

@@ -38,6 +38,11 @@ namespace Wizard.Tests
             Assert.False(_sheet.backButton.Enabled);
             Assert.True(_sheet.nextButton.Enabled);
 
+            // Back on the first page stays there.
+            _first.SetWizardButtons(WizardButtons.Back | WizardButtons.Next);
+            _sheet.backButton.PerformClick();
+            Assert.True(_first.Visible);
+
             bool stay = true;
             _first.WizardNext += (s, e) => e.Cancel = stay;
             Press(WizardButtons.Next);

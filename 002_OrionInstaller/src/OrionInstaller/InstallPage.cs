@@ -37,12 +37,15 @@ namespace OrionInstaller
 			Banner.Subtitle = "Please wait while the setup wizard installs " + settings.InstallName + ".";
 			_installerLabel = new Label { Location = new Point(20, 90), Size = new Size(465, 20), UseMnemonic = false };
 			_progressBar = new ProgressBar { Location = new Point(20, 115), Size = new Size(465, 20), Maximum = 100 };
-			_actionLabel = new Label { Location = new Point(20, 145), Size = new Size(465, 40), UseMnemonic = false };
+			_actionLabel = new Label { Name = "actionLabel", Location = new Point(20, 145), Size = new Size(465, 40), UseMnemonic = false };
 			Controls.AddRange(new Control[] { _installerLabel, _progressBar, _actionLabel });
 
 			SetActive += InstallPage_SetActive;
 			_chain.InstallerStarted += (sender, e) => OnUiThread(() =>
-				_installerLabel.Text = string.Format(e.InstallerInfo.InstallFormatString, e.InstallerInfo.DisplayName ?? e.InstallerInfo.Name));
+			{
+				_installerLabel.Text = string.Format(e.InstallerInfo.InstallFormatString, e.InstallerInfo.DisplayName ?? e.InstallerInfo.Name);
+				_actionLabel.Text = string.Empty;
+			});
 			_chain.ProgressUpdate += (sender, e) => OnUiThread(() => _progressBar.Value = e.PercentComplete);
 			_chain.MsiMessage += Chain_MsiMessage;
 			_chain.FilesInUse += Chain_FilesInUse;

@@ -2,6 +2,7 @@ namespace Wizard.UI
 {
     using System;
     using System.ComponentModel;
+    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>
@@ -13,6 +14,8 @@ namespace Wizard.UI
     {
         public WizardPage()
         {
+            // The size the pages' designers place and anchor their controls for.
+            Size = new Size(505, 306);
             Dock = DockStyle.Fill;
         }
 
