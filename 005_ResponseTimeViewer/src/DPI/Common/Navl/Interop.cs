@@ -26,6 +26,16 @@ namespace DPI.Common.Navl
 			public ushort port;
 		}
 
+		public enum navl_encap_t
+		{
+			NAVL_ENCAP_NONE,
+			NAVL_ENCAP_ETH,
+			NAVL_ENCAP_IP
+		}
+
+		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+		public unsafe delegate int navl_classify_callback_t(IntPtr handle, IntPtr result, navl_state_t state, IntPtr conn, void* arg, int error);
+
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 		public delegate void navl_attr_callback_t(IntPtr handle, IntPtr conn, int attr_type, int attr_length, IntPtr attr_value, int attr_flag, IntPtr param);
 
@@ -43,6 +53,9 @@ namespace DPI.Common.Navl
 
 		[DllImport(NavlLibrary, CallingConvention = CallingConvention.Cdecl)]
 		public static extern int navl_attr_callback_set(IntPtr handle, string attr, navl_attr_callback_t callback);
+
+		[DllImport(NavlLibrary, CallingConvention = CallingConvention.Cdecl)]
+		public static extern unsafe int navl_classify(IntPtr handle, navl_encap_t encap, byte[] data, uint length, IntPtr conn, int direction, navl_classify_callback_t callback, void* arg);
 
 		[DllImport(NavlLibrary, CallingConvention = CallingConvention.Cdecl)]
 		public static extern ulong navl_conn_id_get(IntPtr handle, IntPtr conn);

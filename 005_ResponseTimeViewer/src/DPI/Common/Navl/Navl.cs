@@ -228,6 +228,36 @@ namespace DPI.Common.Navl
 			return 0;
 		}
 
+		/// <summary>
+		/// Hands one Ethernet frame to the engine. Gives back the packet's flow with the engine's
+		/// applications, endpoints and state, or null when the engine gave no result or the flow
+		/// was already discarded.
+		/// </summary>
+		public unsafe TFlow Classify(byte[] packet)
+		{
+			EnsureInited();
+
+			PacketData data = default(PacketData);
+			Interop.navl_classify_callback_t callback = this.NavlClassificator;
+			if (Interop.navl_classify(Navl<TFlow>.navl, Interop.navl_encap_t.NAVL_ENCAP_ETH, packet, (uint)packet.Length, IntPtr.Zero, 0, callback, &data) == -1)
+				throw new NavlException("Error while navl_classify");
+			GC.KeepAlive(callback);
+
+			if (data.CallbackCalled == 0)
+				return null;
+
+			TFlow flow = Navl<TFlow>.GetFlow(data.Flow);
+			if (flow != null)
+			{
+				flow.Applications = (int[])data.ApplicationsArray.Target;
+				flow.Src = data.Src;
+				flow.Dst = data.Dst;
+				flow.Terminated = data.Terminated;
+			}
+			data.ApplicationsArray.Free();
+			return flow;
+		}
+
 		public string GetProtocolName(int proto)
 		{
 			EnsureInited();
