@@ -75,14 +75,19 @@ namespace InstallShieldUninstaller
                     OrionServiceManager.StopOrionServices(new ConsoleLogger());
                 }
                 
-                foreach (var product in products)
+                try
                 {
-                    UninstallIfInstallShieldProduct(product);
+                    foreach (var product in products)
+                    {
+                        UninstallIfInstallShieldProduct(product);
+                    }
                 }
-
-                // Restore is skipped if an uninstall throws, and the temp directory, including its
-                // backup files, is still deleted.
-                registryBackups.ForEach(x => x.Restore());
+                finally
+                {
+                    // Restore also runs if an uninstall throws, before the temp directory and its
+                    // backup files are deleted.
+                    registryBackups.ForEach(x => x.Restore());
+                }
             }
 
             // Only reached when no exception escaped, so a failed uninstall reports UnknownError

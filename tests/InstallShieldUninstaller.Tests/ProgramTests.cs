@@ -108,7 +108,7 @@ namespace InstallShieldUninstaller.Tests
         }
 
         [Fact]
-        public void AnErrorResultStopsBeforeTheKeysAreRestored()
+        public void AnErrorResultStillRestoresTheKeys()
         {
             Product(true, "-5");
 
@@ -116,7 +116,7 @@ namespace InstallShieldUninstaller.Tests
 
             Assert.Equal(1, Environment.ExitCode);
             Assert.Contains("File does not exist", output);
-            Assert.DoesNotContain("Restoring", output);
+            Assert.Contains("Restoring SOFTWARE\\Keep", output);
         }
     }
 }
