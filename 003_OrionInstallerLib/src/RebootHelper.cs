@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
@@ -11,7 +12,7 @@ namespace OrionInstallerLib
     {
         static private readonly Log _log = new Log();
 
-        [DllImport("advapi32.dll", EntryPoint = "InitiateSystemShutdown")]
+        [DllImport("advapi32.dll", EntryPoint = "InitiateSystemShutdown", SetLastError = true)]
         static extern int InitiateSystemShutdownA(string lpMachineName, string lpMessage, int dwTimeout, int bForceAppsClosed, int bRebootAfterShutdown);
         
         static public void AddRunOnceKey(string fileName, string arguments, string installPath)
@@ -41,6 +42,8 @@ namespace OrionInstallerLib
                 // Targets the local machine with no message and a zero timeout, forces
                 // applications closed, and restarts after shutdown.
                 returnVal = InitiateSystemShutdownA("127.0.0.1", null, 0, 1, 1);       
+                if (returnVal == 0)
+                    throw new Win32Exception(Marshal.GetLastWin32Error());
             }
             catch (Exception ex)
             {
