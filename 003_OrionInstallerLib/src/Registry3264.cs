@@ -71,8 +71,8 @@ namespace OrionInstallerLib
 
         public static void SavePendingFileRenameOperations(object value)
         {
-            // The value is written as REG_SZ whatever kind it had when loaded.
-            Registry.SetValue(@"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Session Manager", "PendingFileRenameOperations", value, RegistryValueKind.String);
+            // A string array is written as REG_MULTI_SZ, anything else as REG_SZ.
+            Registry.SetValue(@"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Session Manager", "PendingFileRenameOperations", value, value is string[] ? RegistryValueKind.MultiString : RegistryValueKind.String);
         }
 
         public static bool IsEastAsianLanguageSupported()
@@ -119,7 +119,7 @@ namespace OrionInstallerLib
         public static void SaveLocaleReserveConfiguration(string backupRegistryValue = null) //string.Empty is required
         {
             //we are doing this because of CA error
-            string converted = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(backupRegistryValue));
+            string converted = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(backupRegistryValue ?? string.Empty));
             Registry.SetValue(Fix64KeyTo32(regKeyPath), primaryLocaleBackupRegistryValueName, converted);
         }
 

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Microsoft.Deployment.WindowsInstaller;
+using Microsoft.Win32;
 using Xunit;
 
 namespace OrionInstallerLib.Tests
@@ -63,8 +64,11 @@ namespace OrionInstallerLib.Tests
         public void ExitCodesDecideSuccessAndReboot()
         {
             var log = Path.Combine(_folder, "ran.txt");
+            const string SessionManager = @"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Session Manager";
+            var renames = new[] { @"\??\C:\new.dll", @"C:\old.dll" };
+            Registry.SetValue(SessionManager, "PendingFileRenameOperations", renames, RegistryValueKind.MultiString);
             var chain = Scratch.Chain(Scratch.Manifest("<Installers>" +
-                Exe("reboot", "exit 42", "ValidExitCodes='0' RebootRequiredExitCodes='42'") +
+                Exe("reboot", "exit 42", "ValidExitCodes='0' RebootRequiredExitCodes='42' PostponePendingRenameFilesRegistry='true'") +
                 Exe("bad", "exit 5", "ValidExitCodes='0,1'") +
                 Exe("never", "echo never >> " + log) +
                 "</Installers>"));
@@ -74,6 +78,7 @@ namespace OrionInstallerLib.Tests
             Assert.True(chain.NeedsReboot);
             Assert.Contains("exit code 5", chain.FailureMessage);
             Assert.False(File.Exists(log));
+            Assert.Equal(renames, Registry.GetValue(SessionManager, "PendingFileRenameOperations", null));
         }
 
         [Fact]
