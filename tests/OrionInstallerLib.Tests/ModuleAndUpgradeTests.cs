@@ -20,11 +20,15 @@ namespace OrionInstallerLib.Tests
             var module = Path.Combine(media, "NPM_11.5.0");
             Directory.CreateDirectory(module);
             File.WriteAllText(Path.Combine(module, "setup.exe"), "");
-            Scratch.Manifest("<Installers><Installer Name='npm' FileName='setup.exe' InstallerType='Executable'/></Installers>" +
-                "<Variables><Variable Name='Module'><Constant Value='npm'/></Variable></Variables>").Save(Path.Combine(module, "InstallManifest.config"));
+            var moduleManifest = Scratch.Manifest("<Installers><Installer Name='npm' FileName='setup.exe' InstallerType='Executable'/></Installers>" +
+                "<Variables><Variable Name='Module'><Constant Value='npm'/></Variable></Variables>");
+            moduleManifest.Element("Settings").Add(XElement.Parse("<Warnings><CpuCount action='warning'>4</CpuCount></Warnings>"));
+            moduleManifest.Save(Path.Combine(module, "InstallManifest.config"));
             Directory.CreateDirectory(Path.Combine(media, "nounderscore"));
             var template = Path.Combine(media, "template.config");
-            Scratch.Manifest("<Installers><Installer Name='core' FileName='core.exe' InstallerType='Executable'/></Installers>").Save(template);
+            var templateManifest = Scratch.Manifest("<Installers><Installer Name='core' FileName='core.exe' InstallerType='Executable'/></Installers>");
+            templateManifest.Element("Settings").Add(XElement.Parse("<Warnings><CpuCount action='warning'>2</CpuCount></Warnings>"));
+            templateManifest.Save(template);
 
             var repository = new ModuleInstallerInfoRepository(media);
             ModuleInstallerInfo info;
@@ -39,8 +43,10 @@ namespace OrionInstallerLib.Tests
             var combined = Path.Combine(media, "combined.config");
             combiner.Save(combined);
 
-            var chain = Scratch.Chain(XElement.Load(combined));
+            InstallerSettings settings;
+            var chain = Scratch.Chain(XElement.Load(combined), out settings);
             Assert.Equal(new[] { "core", "npm" }, chain.AllInstallers.Select(x => x.Name));
+            Assert.Equal(4, settings.WarningCpuCount);
             Assert.Equal(Path.Combine("NPM_11.5.0", "setup.exe"), chain.GetInstallerByName("npm").FileName);
         }
 

@@ -457,9 +457,9 @@ namespace OrionInstallerLib.Utils
             var value1 = convert((string) w1.Element(warningName));
             var value2 = convert((string) w2.Element(warningName));
 
-            // Of equal actions the smaller value wins and w1 wins ties. Example: CpuCount 2 and 4
-            // with the same action gives 2.
-            if (Comparer<T>.Default.Compare(value1, value2) > 0)
+            // Of equal actions the larger value wins and w1 wins ties. Example: CpuCount 2 and 4
+            // with the same action gives 4.
+            if (Comparer<T>.Default.Compare(value1, value2) < 0)
                 return warn2;
 
             return warn1;
