@@ -52,9 +52,9 @@ namespace OrionInstallerLib.Utils
             if (descLeftCount != descRightCount) { return false; }
             else if (descLeftCount != 0)
             {                
-                int leftMatchCount = descLeft.Sum(el1 => descRight.Count(el2 => DeepEquals(el1, el2) ));
+                int leftMatchCount = descLeft.Count(el1 => descLeft.Count(el2 => DeepEquals(el1, el2)) == descRight.Count(el2 => DeepEquals(el1, el2)));
 
-                int rightMatchCount = descRight.Sum(el1 => descLeft.Count(el2 => DeepEquals(el1, el2) ));
+                int rightMatchCount = descRight.Count(el1 => descRight.Count(el2 => DeepEquals(el1, el2)) == descLeft.Count(el2 => DeepEquals(el1, el2)));
 
                 //Outer compare, just in case elements can match more than once
                 bool descendantsMatch = (leftMatchCount == rightMatchCount) //amount of descendant matches in both Left and Right elements
