@@ -41,6 +41,8 @@ namespace ResponseTimeViewer.Tests
             Assert.Equal(new[] { 0.25 }, flow.ART);
             Assert.True(flow.IsARTExpected);
             Assert.Null(NewFlow(1.0, 1.5, false).NRT);
+            flow.Src = BitConverter.ToInt32(new byte[] { 10, 0, 0, 200 }, 0);
+            Assert.Equal("10.0.0.200", flow.Source.ToString());
 
             var protocol = new Protocol();
             Assert.Equal(0, protocol.NRT);

@@ -29,7 +29,7 @@ namespace DPI.Common.Navl
 		/// </summary>
 		public bool IsTcp => Applications.Contains(Tcp);
 
-		public IPAddress Source => new IPAddress(Src);
-		public IPAddress Destination => new IPAddress(Dst);
+		public IPAddress Source => new IPAddress(Src & 0xFFFFFFFFL);
+		public IPAddress Destination => new IPAddress(Dst & 0xFFFFFFFFL);
 	}
 }
