@@ -19,6 +19,7 @@ namespace DPI.Common.Navl
 		/// Дескриптор драйвера NAVL. Открывается только единожды.
 		/// </summary>
 		private static IntPtr navl = IntPtr.Zero;
+		private static readonly object handleLock = new object();
 
 		/// <summary>
 		/// действий после Kill делать или нельзя.
@@ -57,13 +58,15 @@ namespace DPI.Common.Navl
 		}
 
 		/// <summary>
-		/// Unlike DiscardFlow, this does not take FlowLock, so it is not safe while another thread
-		/// is classifying packets.
+		/// Like DiscardFlow, this takes FlowLock.
 		/// </summary>
 		public void CleanFlows()
 		{
-			Navl<TFlow>.maxFlowId = 0;
-			Navl<TFlow>.flows.Clear();
+			lock (Navl<TFlow>.FlowLock)
+			{
+				Navl<TFlow>.maxFlowId = 0;
+				Navl<TFlow>.flows.Clear();
+			}
 		}
 
 		public void RegisterCallback(string clbName, Navl<TFlow>.AttrCallbackDelegate dlg)
@@ -86,13 +89,16 @@ namespace DPI.Common.Navl
 
 		private Navl()
 		{
-			this.EnsureNavlOpened();
+			lock (Navl<TFlow>.handleLock)
+			{
+				this.EnsureNavlOpened();
 
-			// navl_open runs once per process, while navl_init runs for every per-thread instance.
-			if (Interop.navl_init(Navl<TFlow>.navl) == -1)
-				throw new NavlException("Error while navl_init");
+				// navl_open runs once per process, while navl_init runs for every per-thread instance.
+				if (Interop.navl_init(Navl<TFlow>.navl) == -1)
+					throw new NavlException("Error while navl_init");
 
-			Interlocked.Increment(ref Navl<TFlow>.instancesActive);
+				Interlocked.Increment(ref Navl<TFlow>.instancesActive);
+			}
 			this.threadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
 		}
 
@@ -161,14 +167,16 @@ namespace DPI.Common.Navl
 
 		public static void DoCleanup()
 		{
-			// This check is not atomic with the decrement, so a constructor running at the same
-			// time could reopen the handle while it is being closed.
-			if (Navl<TFlow>.instancesActive == 0)
+			// The check and close hold the same lock as the constructor.
+			lock (Navl<TFlow>.handleLock)
 			{
-				if (Interop.navl_close(Navl<TFlow>.navl) == -1)
-					throw new NavlException("Error while navl_close");
+				if (Navl<TFlow>.instancesActive == 0)
+				{
+					if (Interop.navl_close(Navl<TFlow>.navl) == -1)
+						throw new NavlException("Error while navl_close");
 
-				Navl<TFlow>.navl = IntPtr.Zero;
+					Navl<TFlow>.navl = IntPtr.Zero;
+				}
 			}
 		}
 
