@@ -111,8 +111,9 @@ namespace ResponseTimeViewer.Tests
             File.WriteAllText(Path.Combine(folder, Editcap.editcapFilename), "");
             Assert.True(editcap.EditcapExists());
             Assert.False(editcap.OverrideEditcapFullPath(other));
-            File.WriteAllText(other, "");
+            Scratch.Script(Path.GetDirectoryName(other), "editcap", "exit 1");
             Assert.True(editcap.EditcapExists());
+            Assert.Throws<FileFormatException>(() => editcap.ConvertFile("capture.pcapng"));
         }
     }
 }

@@ -80,8 +80,8 @@ namespace ResponseTimeViewer
 			if (!this.EditcapExists())
 				throw new FileNotFoundException(string.Format("Wireshark® executable not found at '{0}'. Please install Wireshark to this location and try again.", EditcapFilePath), EditcapFilePath);
 
-			// GetTempFileName creates an empty file, so the File.Exists check below passes even
-			// when the conversion failed.
+			// GetTempFileName creates an empty file, so the exit code is checked below as well as
+			// File.Exists.
 			var newFilename = Path.GetTempFileName();
 			Process exeProcess = new Process();
 			string arguments = string.Format("{0} \"{1}\" \"{2}\"", editcapConvertArguments, filename, newFilename);
@@ -100,7 +100,7 @@ namespace ResponseTimeViewer
 			// could fill the pipe and block this wait.
 			exeProcess.WaitForExit();
 
-			if (File.Exists(newFilename))
+			if (exeProcess.ExitCode == 0 && File.Exists(newFilename))
 			{
 				// Only files returned to the caller are recorded, and the finalizer deletes them.
 				convertedFiles.Add(newFilename);
