@@ -13,13 +13,13 @@ namespace ValteMex.Orion.CompatibilityPreInstaller.Help
         #endregion
 
         /// <summary>
-        /// Returns everything after the first space in the raw command line, or empty when there is
-        /// no space. For example, "app.exe /q /x" gives "/q /x".
+        /// Returns everything after the first space following the program name in the raw command line,
+        /// or empty when there is no such space. For example, "app.exe /q /x" gives "/q /x".
         /// </summary>
         public static string GetCurrentArgs()
         {
             string args = Environment.CommandLine;
-            int i = args.IndexOf(' ');
+            int i = args.IndexOf(' ', args.StartsWith("\"") ? Math.Max(args.IndexOf('"', 1), 0) : 0);
             if (i == -1)
                 return string.Empty;
             string s = args.Substring(i + 1);
