@@ -22,9 +22,7 @@ namespace ValteMex.Orion.CompatibilityPreInstaller.Help
             int i = args.IndexOf(' ', args.StartsWith("\"") ? Math.Max(args.IndexOf('"', 1), 0) : 0);
             if (i == -1)
                 return string.Empty;
-            string s = args.Substring(i + 1);
-
-            return s;
+            return args.Substring(i + 1);
         }
 
         public static int Run(string fileName, string arguments)
