@@ -173,8 +173,8 @@ namespace ValteMex.Orion.CompatibilityPreInstaller.Model
 
             // Prefix match against installed folders, so registry "ja-JP" with folder "ja" gives
             // "ja"; no match falls back to "en".
-            var temp = InstalledLocalesProvider.GetInstalledLocales(AppDomain.CurrentDomain.BaseDirectory);
-            culture = temp.FirstOrDefault(installedLocale => locale.StartsWith(installedLocale, StringComparison.OrdinalIgnoreCase));
+            culture = InstalledLocalesProvider.GetInstalledLocales(AppDomain.CurrentDomain.BaseDirectory)
+                .FirstOrDefault(installedLocale => locale.StartsWith(installedLocale, StringComparison.OrdinalIgnoreCase));
 
             _sugestedLocale = !string.IsNullOrEmpty(culture) ? new CultureInfo(culture) : new CultureInfo(EnUsLocale);
 
