@@ -412,11 +412,8 @@ namespace OrionInstallerLib.Utils
                 warnings.Add(combinedWarning);
 
 
-            IEnumerable<XElement> blackListsUnion = w1.Elements("OSVersionBlackList");
-            IEnumerable<XElement> secondWarnings=w2.Elements("OSVersionBlackList");
-
-            warnings.AddRange(blackListsUnion);
-            warnings.AddRange(secondWarnings);
+            warnings.AddRange(w1.Elements("OSVersionBlackList"));
+            warnings.AddRange(w2.Elements("OSVersionBlackList"));
 
             return warnings;
         }
