@@ -126,9 +126,9 @@ namespace InstallShieldUninstaller
 
                 // Wall-clock timing; it includes waiting for the child processes that StartProcess
                 // waits on.
-                var stopwatch = DateTime.Now;
+                var start = DateTime.Now;
                 RunUninstall(uninstallString, product.ProductCode);
-                var duration = DateTime.Now - stopwatch;
+                var duration = DateTime.Now - start;
                 Console.WriteLine("Uninstall took {0} seconds.", duration.TotalSeconds);
             }
         }
@@ -239,7 +239,7 @@ namespace InstallShieldUninstaller
 
             // It would be nice if we could set the uninstaller to silently restart the computer for us, but it's not an option in this version.
 
-            string resultFile = string.Format(
+            return string.Format(
 @"[{0}-DlgOrder]
 Dlg0={0}-MessageBox-0
 Count=2
@@ -251,8 +251,6 @@ Result=1
 bOpt1=0
 bOpt2=0",
 productCode);
-
-            return resultFile;
         }
 
         private static void StartProcess(string commandLine)
