@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace InstallShieldUninstaller
 {
+    [XmlInclude(typeof(string[]))]
     public class RegistryData
     {
         public string Name { get; set; }
@@ -29,11 +30,9 @@ namespace InstallShieldUninstaller
         {
             if (!registryKey.StartsWith("HKLM\\", StringComparison.OrdinalIgnoreCase))
             {
-                // The check is case-insensitive, but the Replace below is case-sensitive: a prefix
-                // like "hklm\" is left in the path.
                 throw new ArgumentOutOfRangeException("registryKey", registryKey, "Only registry key's under HKLM are supported");
             }
-            _registryKey = registryKey.Replace("HKLM\\", string.Empty);
+            _registryKey = registryKey.Substring("HKLM\\".Length);
             _workingDirectory = workingDirectory;
             // A random file name keeps several managers sharing one working directory from
             // overwriting each other.

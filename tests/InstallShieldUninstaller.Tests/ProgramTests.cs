@@ -73,8 +73,10 @@ namespace InstallShieldUninstaller.Tests
             Product(false, "0");
             var productCode = Product(true, "0");
             Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Keep\Sub", "Port", 17778, RegistryValueKind.DWord);
+            Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Keep", "List", new[] { "a", "b" }, RegistryValueKind.MultiString);
 
-            var output = Run(_upgradeCode, @"HKLM\SOFTWARE\Keep");
+            // The prefix is stripped whatever its case, and a multi-string value is backed up too.
+            var output = Run(_upgradeCode, @"hklm\SOFTWARE\Keep");
 
             Assert.Equal(0, Environment.ExitCode);
             Assert.Contains("Found 2 installed product(s)", output);
@@ -82,6 +84,7 @@ namespace InstallShieldUninstaller.Tests
             Assert.Contains("Found Result Code line: ResultCode=0", output);
             Assert.Contains("Restoring SOFTWARE\\Keep", output);
             Assert.Equal(17778, Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Keep\Sub", "Port", null));
+            Assert.Equal(new[] { "a", "b" }, Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Keep", "List", null));
 
             // The uninstaller removed the product's registration: only the other one is left.
             Assert.Null(Registry.LocalMachine.OpenSubKey(Uninstall + "InstallShield_" + productCode));
