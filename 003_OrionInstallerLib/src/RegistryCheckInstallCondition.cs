@@ -54,10 +54,7 @@ namespace OrionInstallerLib
                     return CalculateResult(true);
                 }
 
-                // The version test bypasses InvertLogic. For example, "5.1" against a minimum of
-                // 6.0 allows the installer to run.
-                var allow = regVersion < this.MinimumVersion;
-                return allow;
+                return CalculateResult(regVersion < this.MinimumVersion);
             }
         }
 

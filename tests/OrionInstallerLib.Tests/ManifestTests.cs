@@ -75,6 +75,8 @@ namespace OrionInstallerLib.Tests
             reader.Value = null;
             condition.InvertLogic = true;
             Assert.False(condition.AllowInstallerToRun);
+            reader.Value = "6.1";
+            Assert.True(condition.AllowInstallerToRun);
             Assert.Equal(@"SOFTWARE\X", reader.LastKey);
         }
 
