@@ -90,7 +90,7 @@ namespace OrionInstallerLib
 			// Allow automatic closing of the installer after a successful express install because there are usually very few
 			// choices to deal with (primarily just adjusting the web console port number if necessary).  It just slows them down to 
 			// stare at the success window after that.
-			_settings.AutoCloseWizard = true;
+			_settings.AutoCloseWizard = useExpressMode;
         }
 
         private void SetEvalInstallType(string evalInstallType)

@@ -111,11 +111,14 @@ namespace OrionInstaller.Tests
         public void AFailingInstallerEndsOnTheFailurePageAndFinishDoesNothingMore()
         {
             var log = Path.Combine(_media, "log.txt");
-            var sheet = Start("", "<Installers>" + Exe("broken", "exit 5", "ValidExitCodes='0'") + Exe("never", "echo never >> " + log) + "</Installers>" +
+            var sheet = Start("", "<Installers>" + Exe("SQLExpress", "exit 5", "ValidExitCodes='0'") + Exe("never", "echo never >> " + log) + "</Installers>" +
                 "<PostInstallerActions><Command FileName='/bin/sh' CommandLine='-c \"echo after >> " + log + "\"'/></PostInstallerActions>", "-S");
 
             Press(sheet, WizardButtons.Next);
+            Press(sheet, WizardButtons.Next);
+            // An Express install that failed does not close by itself: the failure page waits for Finish.
             WaitFor(sheet, "FinishedPage");
+            Assert.True(sheet.Visible);
             Assert.Equal(string.Format(TextContent.OINSTDATA_VB1_22, "Tools"), Find<Label>(sheet, "headerLabel").Text);
             Press(sheet, WizardButtons.Finish);
             Assert.False(File.Exists(log));
@@ -131,8 +134,10 @@ namespace OrionInstaller.Tests
             Assert.Equal("ExpressInstallPage", Active(sheet).Name);
             Find<RadioButton>(sheet, "advancedInstallRadio").Checked = true;
             Press(sheet, WizardButtons.Next);
-            // Choosing an install type closes the wizard by itself at the end.
-            WaitUntil(() => !sheet.Visible);
+            // Only an Express install closes the wizard by itself at the end.
+            WaitFor(sheet, "FinishedPage");
+            Press(sheet, WizardButtons.Finish);
+            Assert.False(sheet.Visible);
             Assert.Equal(new[] { "tool" }, File.ReadAllLines(log));
         }
 

@@ -103,6 +103,7 @@ namespace OrionInstallerLib.Tests
 
             express.SetExpressInstallMode(false);
             Assert.Equal("Advanced", variables.Evaluate("EvalInstallType"));
+            Assert.False(settings.AutoCloseWizard);
             Assert.False(chain.GetInstallerByName(NamedInstallers.SqlExpress).Enabled.Evaluate(variables));
 
             new DPIWinPcapInstallManager(chain, settings).SetInstallationEnabled(false);

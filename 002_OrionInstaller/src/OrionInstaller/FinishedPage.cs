@@ -47,8 +47,9 @@ namespace OrionInstaller
 			SetWizardButtons(WizardButtons.Finish);
 			EnableCancelButton(false);
 
-			// Auto-close presses Finish at once, which runs WizardFinish with no user input.
-			if (_settings.AutoCloseWizard)
+			// After a successful install, auto-close presses Finish at once, which runs WizardFinish
+			// with no user input.
+			if (_settings.AutoCloseWizard && _hasFinishedSucessfully)
 			{
 				_log.Debug("Auto Close Wizard is true.  Simulate pressing the finish button.");
 				PressButton(WizardButtons.Finish);
