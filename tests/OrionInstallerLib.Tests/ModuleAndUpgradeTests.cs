@@ -140,6 +140,45 @@ namespace OrionInstallerLib.Tests
             Assert.Equal("someone@example.com", ReadLocalMail());
         }
 
+        [Fact]
+        public void ALocationRequestThatTimesOutIsAborted()
+        {
+            var server = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            server.Start();
+            var log = new StringWriter();
+            var listener = new HoldingListener(log);
+            System.Diagnostics.Trace.Listeners.Add(listener);
+            try
+            {
+                // The server accepts the connection and never answers.
+                var client = new GeoLocationClient(new Uri("http://localhost:" + ((System.Net.IPEndPoint)server.LocalEndpoint).Port + "/"), TimeSpan.FromMilliseconds(500));
+                Assert.False(client.GetDefaultOptIn());
+                Assert.Contains("Service Request Timed out", log.ToString());
+                Assert.Contains("Aborting Service Request", log.ToString());
+            }
+            finally
+            {
+                System.Diagnostics.Trace.Listeners.Remove(listener);
+                server.Stop();
+            }
+        }
+
+        /// <summary>
+        /// Mono ends a request at its own timeout too, about when the client's wait ends: holding
+        /// that end back makes the client's wait time out first, as with a server that is slower still.
+        /// </summary>
+        private sealed class HoldingListener : System.Diagnostics.TextWriterTraceListener
+        {
+            public HoldingListener(TextWriter writer) : base(writer) { }
+
+            public override void WriteLine(string message)
+            {
+                base.WriteLine(message);
+                if (message.Contains("Get Service Response Begin"))
+                    System.Threading.Thread.Sleep(500);
+            }
+        }
+
         private static string ReadLocalMail()
         {
             using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry32).OpenSubKey(@"SOFTWARE\ValteMex\Orion\Improvement"))

@@ -82,9 +82,6 @@ namespace OrionInstallerLib.Utils
                 }
 
                 log.WarnFormat("Service Request Timed out after {0}.", watch.Elapsed);
-                // Clearing the request skips the abort after a timeout; only the exception path
-                // aborts.
-                request = null;
             }
             catch (Exception err)
             {
