@@ -104,16 +104,17 @@ namespace ResponseTimeViewer.Tests
         {
             var folder = Scratch.Folder();
             var other = Path.Combine(Scratch.Folder(), "editcap");
+            // Without Wireshark's App Paths key the default converter asks for Wireshark.
+            Assert.Contains("Please install Wireshark", Assert.Throws<FileNotFoundException>(() => new Editcap().ConvertFile("capture.pcapng")).Message);
             var editcap = new Editcap(folder);
             Assert.False(editcap.EditcapExists());
-            Assert.Throws<FileNotFoundException>(() => editcap.ConvertFile("capture.pcapng"));
 
             File.WriteAllText(Path.Combine(folder, Editcap.editcapFilename), "");
             Assert.True(editcap.EditcapExists());
             Assert.False(editcap.OverrideEditcapFullPath(other));
             Scratch.Script(Path.GetDirectoryName(other), "editcap", "exit 1");
             Assert.True(editcap.EditcapExists());
-            Assert.Throws<FileFormatException>(() => editcap.ConvertFile("capture.pcapng"));
+            Assert.Equal("Unable to convert file capture.pcapng", Assert.Throws<FileFormatException>(() => editcap.ConvertFile("capture.pcapng")).Message);
         }
     }
 }

@@ -52,7 +52,7 @@ namespace ResponseTimeViewer
 		{
 			// A full path set with OverrideEditcapFullPath takes priority over the folder plus the
 			// default file name.
-			get { return editcapFullPathOverride ?? Path.Combine(path, editcapFilename); }
+			get { return editcapFullPathOverride ?? Path.Combine(path ?? string.Empty, editcapFilename); }
 		}
 
 		public bool EditcapExists()
@@ -108,7 +108,7 @@ namespace ResponseTimeViewer
 			}
 			else
 			{
-				throw new FileFormatException(string.Format("Unable to convert file {0}", newFilename));
+				throw new FileFormatException(string.Format("Unable to convert file {0}", filename));
 			}
 		}
 	}
